@@ -1,0 +1,44 @@
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using CSTiffImageConverter;
+
+namespace TestCSTiffImageConverter
+{
+    [TestClass]
+    public class TestResize
+    {
+        [TestMethod]
+        public void TestFileNameEmpty()
+        {
+            // An empty name returns -1, a code kept separate from the missing-file -2.
+            int ret = TiffImageConverter.ResizeImage("");
+            int expected = -1;
+            Assert.AreEqual(expected, ret);
+        }
+        [TestMethod]
+        public void TestFileNotExist()
+        {
+            int ret = TiffImageConverter.ResizeImage("C:\u0007sdf.png");
+            int expected = -2;
+            Assert.AreEqual(expected, ret);
+        }
+        [TestMethod]
+        public void TestSize()
+        {
+            // Needs this exact file on the test machine; an already-resized picture returns 0, not
+            // 1.
+            string ImageFile = "C:\\Users\\devuser\\Documents\\Visual Studio 2013\\Projects\\RenveVio_TiffImageConverter\\C#\\Debug\\sample0_resized.Jpeg";
+            int ret = TiffImageConverter.ResizeImage(ImageFile);
+            int expected = 0;
+            Assert.AreEqual(expected, ret);
+        }
+        [TestMethod]
+        public void TestResizeOk()
+        {
+            // TestResizeOk needs this sample bitmap on the machine; a successful resize returns 1.
+            string ImageFile = "C:\\Users\\devuser\\Documents\\Visual Studio 2013\\Projects\\RenveVio_TiffImageConverter\\C#\\Debug\\sample0.Bmp";
+            int ret = TiffImageConverter.ResizeImage(ImageFile);
+            int expected = 1;
+            Assert.AreEqual(expected, ret);
+        }
+    }
+}
