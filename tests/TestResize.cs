@@ -26,7 +26,7 @@ namespace TestCSTiffImageConverter
         {
             // Needs this exact file on the test machine; an already-resized picture returns 0, not
             // 1.
-            string ImageFile = "C:\\Users\\devuser\\Documents\\Visual Studio 2013\\Projects\\RenveVio_TiffImageConverter\\C#\\Debug\\sample0_resized.Jpeg";
+            string ImageFile = "sample0_resized.Jpeg";
             int ret = TiffImageConverter.ResizeImage(ImageFile);
             int expected = 0;
             Assert.AreEqual(expected, ret);
@@ -35,10 +35,18 @@ namespace TestCSTiffImageConverter
         public void TestResizeOk()
         {
             // TestResizeOk needs this sample bitmap on the machine; a successful resize returns 1.
-            string ImageFile = "C:\\Users\\devuser\\Documents\\Visual Studio 2013\\Projects\\RenveVio_TiffImageConverter\\C#\\Debug\\sample0.Bmp";
+            string ImageFile = "sample0.Bmp";
             int ret = TiffImageConverter.ResizeImage(ImageFile);
             int expected = 1;
             Assert.AreEqual(expected, ret);
+        }
+        [TestMethod]
+        public void TestResizedFits()
+        {
+            // The 900x700 sample is saved shrunk to fit 800x600, aspect ratio kept.
+            TiffImageConverter.ResizeImage("sample0.Bmp");
+            using (System.Drawing.Image image = System.Drawing.Image.FromFile("sample0_resized.Jpeg"))
+                Assert.AreEqual("771x600", image.Width + "x" + image.Height);
         }
     }
 }
