@@ -17,7 +17,7 @@ namespace TestCSTiffImageConverter
         [TestMethod]
         public void TestFileNotExist()
         {
-            int ret = TiffImageConverter.ResizeImage("C:\u0007sdf.png");
+            int ret = TiffImageConverter.ResizeImage("C:\\asdf.png");
             int expected = -2;
             Assert.AreEqual(expected, ret);
         }
